@@ -1,0 +1,96 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace TheSmurfCollector
+{
+    public partial class MaintainConditionForm  : Form
+    {
+        /// <summary>
+        /// Text boxes start with the labels held in Constants, so the form always opens on the
+        /// values currently in use.
+        /// </summary>
+        public MaintainConditionForm()
+        {
+            InitializeComponent();
+            SetMouseHoverTexts();
+            TBCondition1.Text = Constants.Condition1;
+            TBCondition2.Text = Constants.Condition2;
+            TBCondition3.Text = Constants.Condition3;
+            TBCondition4.Text = Constants.Condition4;
+            TBCondition5.Text = Constants.Condition5;
+        }
+
+        private void SetMouseHoverTexts()
+        {
+            //Set up MouseHover Tooltips
+
+            string toolTip = Strings.TTConditionChange;
+
+            TTCondition.SetToolTip(this.TBCondition1, toolTip);
+            // Delays are in milliseconds and belong to the shared ToolTip, so setting them once
+            // covers all five boxes.
+            this.TTCondition.InitialDelay = 10;
+            this.TTCondition.ReshowDelay = 50;
+
+            TTCondition.SetToolTip(this.TBCondition2, toolTip);
+            TTCondition.SetToolTip(this.TBCondition3, toolTip);
+            TTCondition.SetToolTip(this.TBCondition4, toolTip);
+            TTCondition.SetToolTip(this.TBCondition5, toolTip);
+
+        }
+
+
+        private void BTNCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Constants change before the database, and each key is saved separately, so the five rows
+        /// are written one at a time rather than as a single change.
+        /// </summary>
+        private void BTNSave_Click(object sender, EventArgs e)      
+        {
+            SmurfDBContext _context = new SmurfDBContext();
+            
+            Constants.Condition1 = TBCondition1.Text;
+            Constants.Condition2 = TBCondition2.Text;
+            Constants.Condition3 = TBCondition3.Text;
+            Constants.Condition4 = TBCondition4.Text;
+            Constants.Condition5 = TBCondition5.Text;
+
+            //Update Database
+
+            ConfigValues currentRecord = _context.Config.Where(c => c.ConfigKey == "Condition1").FirstOrDefault();
+            // Rows are found by their ConfigKey text, so these key strings must match the stored
+            // keys exactly.
+            currentRecord.KeyValue = Constants.Condition1;
+            _context.Update(currentRecord);
+            _context.SaveChanges();
+
+            currentRecord = _context.Config.Where(c => c.ConfigKey == "Condition2").FirstOrDefault();
+            currentRecord.KeyValue = Constants.Condition2;
+            _context.Update(currentRecord);
+            _context.SaveChanges();
+
+            currentRecord = _context.Config.Where(c => c.ConfigKey == "Condition3").FirstOrDefault();
+            currentRecord.KeyValue = Constants.Condition3;
+            _context.Update(currentRecord);
+            _context.SaveChanges();
+
+            currentRecord = _context.Config.Where(c => c.ConfigKey == "Condition4").FirstOrDefault();
+            currentRecord.KeyValue = Constants.Condition4;
+            _context.Update(currentRecord);
+            _context.SaveChanges();
+
+            currentRecord = _context.Config.Where(c => c.ConfigKey == "Condition5").FirstOrDefault();
+            currentRecord.KeyValue = Constants.Condition5;
+            _context.Update(currentRecord);
+            _context.SaveChanges();
+            // The form closes only after all five saves have completed.
+            Close();
+        }
+    }
+}
