@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Microsoft.EntityFrameworkCore;
 using System.Windows.Forms;
 
 namespace TheSmurfCollector
@@ -28,7 +29,7 @@ namespace TheSmurfCollector
         private void FillCollection()
         {
             // Rows with CategoryId 0 are never listed or counted.
-            collection = (from m in _db.Categories
+            collection = (from m in _db.Categories.AsNoTracking()
                           where m.CategoryId != 0
                           select m).ToList();
             collection = SortCollection(collection);

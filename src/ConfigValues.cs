@@ -62,6 +62,19 @@ namespace TheSmurfCollector
                     context.Config.Add(expDate);
                     context.SaveChanges();
 
+                    // The five condition names start with the default grades and are in use at once.
+                    Constants.Condition1 = Strings.DefaultCondition1;
+                    Constants.Condition2 = Strings.DefaultCondition2;
+                    Constants.Condition3 = Strings.DefaultCondition3;
+                    Constants.Condition4 = Strings.DefaultCondition4;
+                    Constants.Condition5 = Strings.DefaultCondition5;
+                    context.Config.Add(new ConfigValues() { ConfigKey = Constants.CONDITION1, KeyValue = Constants.Condition1 });
+                    context.Config.Add(new ConfigValues() { ConfigKey = Constants.CONDITION2, KeyValue = Constants.Condition2 });
+                    context.Config.Add(new ConfigValues() { ConfigKey = Constants.CONDITION3, KeyValue = Constants.Condition3 });
+                    context.Config.Add(new ConfigValues() { ConfigKey = Constants.CONDITION4, KeyValue = Constants.Condition4 });
+                    context.Config.Add(new ConfigValues() { ConfigKey = Constants.CONDITION5, KeyValue = Constants.Condition5 });
+                    context.SaveChanges();
+
                     // Table has not been defined yet
                     evalInstall = true;        // Setting to present to let the Form know and showing the evaluation
                 }               

@@ -11,6 +11,7 @@ namespace TheSmurfCollector
         public const string INSTALLDATE = "InstallDate";    // Constant for table primary key to store the Date of install
         public const string EXPIREDATE = "ExpireDate";      // constant for table primary key to store the Expiry Date
         public const string LICENSEKEY = "LicenseKey";
+        public const string LANGUAGE = "Language";          // appSettings key of the language, "en" or "de"
         // Constant public values
         public static DateTime ExpireDate { get; set; }             // Public Expire date, Once Published changes to a true value
         /// <summary>

@@ -387,7 +387,7 @@ namespace TheSmurfCollector
         /// Scales each image to exactly 120 by 160 pixels, whatever its aspect ratio, and stores it
         /// as GIF bytes. An empty list gives an empty result.
         /// </summary>
-        private List<ImageThumbs> GetThumbs(List<SmurfImage> imageList)
+        internal static List<ImageThumbs> GetThumbs(List<SmurfImage> imageList)
         {
             List<ImageThumbs> imageThumbs = new List<ImageThumbs>();
             foreach(var img in imageList)

@@ -37,6 +37,7 @@ namespace TheSmurfCollector
         private ToolStripMenuItem clearTheDBToolStripMenuItem;
         private ToolStripMenuItem seekAndEditASmurfToolStripMenuItem;
         private ToolStripMenuItem ContactToolStripMenuItem;
+        private ToolStripMenuItem enterLicenseKeyToolStripMenuItem;
         private StatusStrip statusStrip1;
         private ToolStripStatusLabel ToolSSLBL;
         private static bool isValid;
@@ -345,6 +346,7 @@ namespace TheSmurfCollector
             this.donateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ContactToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.clearTheDBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.enterLicenseKeyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.ToolSSLBL = new System.Windows.Forms.ToolStripStatusLabel();
             ((System.ComponentModel.ISupportInitialize)(this.PVMainMenu)).BeginInit();
@@ -519,7 +521,8 @@ namespace TheSmurfCollector
             this.aboutToolStripMenuItem1,
             this.donateToolStripMenuItem,
             this.ContactToolStripMenuItem,
-            this.clearTheDBToolStripMenuItem});
+            this.clearTheDBToolStripMenuItem,
+            this.enterLicenseKeyToolStripMenuItem});
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             resources.ApplyResources(this.aboutToolStripMenuItem, "aboutToolStripMenuItem");
             // 
@@ -546,6 +549,12 @@ namespace TheSmurfCollector
             this.clearTheDBToolStripMenuItem.Name = "clearTheDBToolStripMenuItem";
             resources.ApplyResources(this.clearTheDBToolStripMenuItem, "clearTheDBToolStripMenuItem");
             this.clearTheDBToolStripMenuItem.Click += new System.EventHandler(this.ClearTheDBToolStripMenuItem_Click);
+            // 
+            // enterLicenseKeyToolStripMenuItem
+            // 
+            this.enterLicenseKeyToolStripMenuItem.Name = "enterLicenseKeyToolStripMenuItem";
+            resources.ApplyResources(this.enterLicenseKeyToolStripMenuItem, "enterLicenseKeyToolStripMenuItem");
+            this.enterLicenseKeyToolStripMenuItem.Click += new System.EventHandler(this.EnterLicenseKeyToolStripMenuItem_Click);
             // 
             // statusStrip1
             // 

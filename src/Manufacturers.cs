@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Microsoft.EntityFrameworkCore;
 using System.Windows.Forms;
 
 namespace TheSmurfCollector
@@ -38,7 +39,7 @@ namespace TheSmurfCollector
         private void FillCollection()
         {
             // Rows with ManufacturerId 0 are never listed or counted.
-            collection = (from m in _db.Manufacturers
+            collection = (from m in _db.Manufacturers.AsNoTracking()
                           where m.ManufacturerId != 0
                           select m).ToList();
             collection = SortCollection(collection);

@@ -1,0 +1,31 @@
+using System;
+using System.Configuration;
+using System.Windows.Forms;
+
+namespace TheSmurfCollector
+{
+    /// <summary>
+    /// Chooses English or German; the choice is written to App.config and applies at the next start.
+    /// </summary>
+    public partial class ChangeLanguageForm : Form
+    {
+        public ChangeLanguageForm()
+        {
+            InitializeComponent();
+            RBGerman.Checked = ConfigurationManager.AppSettings[Constants.LANGUAGE] == "de";
+            RBEnglish.Checked = !RBGerman.Checked;
+        }
+
+        private void BTNSave_Click(object sender, EventArgs e)
+        {
+            new ChangeLanguage().UpdateConfig(Constants.LANGUAGE, RBGerman.Checked ? "de" : "en");
+            MessageBox.Show(Strings.LanguageChanged, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            Close();
+        }
+
+        private void BTNCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
