@@ -1,0 +1,45 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+
+namespace TheSmurfCollector.Tests
+{
+    static class Images
+    {
+        /// <summary>
+        /// A small JPG file of one colour.
+        /// </summary>
+        public static string Jpg(Color color)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".jpg");
+            using (var bitmap = new Bitmap(60, 80))
+            {
+                using (var graphics = Graphics.FromImage(bitmap))
+                {
+                    graphics.Clear(color);
+                }
+                bitmap.Save(path, ImageFormat.Jpeg);
+            }
+            return path;
+        }
+
+        /// <summary>
+        /// Stores an item with one image per description, its thumbnails made as the program makes them.
+        /// </summary>
+        public static Smurf Store(Smurf smurf, params string[] descriptions)
+        {
+            smurf.ImageList = new System.Collections.Generic.List<SmurfImage>();
+            foreach (string description in descriptions)
+            {
+                smurf.ImageList.Add(new SmurfImage() { ImageDescription = description, ImageFile = File.ReadAllBytes(Jpg(Color.Blue)) });
+            }
+            smurf.ImageThumbs = Create1Smurf.GetThumbs(smurf.ImageList);
+            using (var db = Db.Open())
+            {
+                db.Smurfs.Add(smurf);
+                db.SaveChanges();
+            }
+            return smurf;
+        }
+    }
+}
