@@ -571,15 +571,18 @@ namespace TheSmurfCollector
                 _db.Smurfs.Update(smurf);
                 _db.SaveChanges();
 
-                // Entities dropped with the trash buttons are removed only now, after the item has
-                // been saved, and a second SaveChanges writes them.
+                // Entities dropped with the trash buttons are removed now, after the item has been
+                // saved, and a second SaveChanges writes them. Those the saves above already deleted
+                // (images no longer in ImageList, and every old thumbnail) are detached and left out.
                 foreach (var f in SmurfDeleteImages)
                 {
-                    _db.SmurfImages.Remove(f);
+                    if (_db.Entry(f).State != EntityState.Detached)
+                        _db.SmurfImages.Remove(f);
                 }
                 foreach (var f in ThumbDeleteImages)
                 {
-                    _db.ImageThumbs.Remove(f);
+                    if (_db.Entry(f).State != EntityState.Detached)
+                        _db.ImageThumbs.Remove(f);
                 }
 
                 _db.SaveChanges();

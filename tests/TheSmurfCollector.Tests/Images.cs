@@ -24,10 +24,23 @@ namespace TheSmurfCollector.Tests
         }
 
         /// <summary>
-        /// Stores an item with one image per description, its thumbnails made as the program makes them.
+        /// Stores an item with one image per description, its thumbnails made as the program makes them;
+        /// without a category and manufacturer it gets new ones.
         /// </summary>
         public static Smurf Store(Smurf smurf, params string[] descriptions)
         {
+            if (smurf.CategoryId == 0)
+            {
+                using (var db = Db.Open())
+                {
+                    var category = new Category() { CategoryName = "Category of " + smurf.ArticleNumber };
+                    var manufacturer = new Manufacturer() { ManufacturerName = "Maker of " + smurf.ArticleNumber };
+                    db.AddRange(category, manufacturer);
+                    db.SaveChanges();
+                    smurf.CategoryId = category.CategoryId;
+                    smurf.ManufacturerId = manufacturer.ManufacturerId;
+                }
+            }
             smurf.ImageList = new System.Collections.Generic.List<SmurfImage>();
             foreach (string description in descriptions)
             {

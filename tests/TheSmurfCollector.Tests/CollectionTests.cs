@@ -1,0 +1,156 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TheSmurfCollector.Tests
+{
+    public class CollectionTests
+    {
+        private static void UploadAndArchive(Form form, string description)
+        {
+            Ui.ChooseFile(Images.Jpg(Color.Red));
+            form.Press("BTNUploadImage");
+            form.Get<TextBox>("TBImageDescription").Text = description;
+            form.Press("BTNAddToArchieve");
+        }
+
+        [Fact]
+        public void CreateNewSmurfStoresTheItemWithItsImagesAndThumbnails()
+        {
+            Ui.Answer(form =>
+            {
+                form.Get<TextBox>("TBArticleNumber").Text = "C-100";
+                form.Get<TextBox>("TBSmurfName").Text = "Papa Smurf";
+                form.Get<TextBox>("TBYear").Text = "1978";
+                form.Get<TextBox>("TBValue").Text = "25";
+                form.Get<CheckBox>("CBForSale").Checked = true;
+                UploadAndArchive(form, "front");
+                UploadAndArchive(form, "back");
+                form.Press("BTNSave");
+            });
+            Ui.Menu("createNewSmurfToolStripMenuItem");
+
+            Smurf smurf = Db.Find("C-100");
+            Assert.Equal("Papa Smurf", smurf.Name);
+            Assert.Equal(1978, smurf.Year);
+            Assert.Equal(25, smurf.Value);
+            Assert.True(smurf.ForSale);
+            Assert.Equal(new[] { "back", "front" }, smurf.ImageList.Select(i => i.ImageDescription).OrderBy(d => d));
+            Assert.Equal(2, smurf.ImageThumbs.Count);
+            using (var thumb = new Bitmap(new System.IO.MemoryStream(smurf.ImageThumbs[0].ImageFile)))
+            {
+                Assert.Equal(new Size(120, 160), thumb.Size);
+            }
+        }
+
+        [Fact]
+        public void SavePlusStoresAndClearsTheFormAndWrongInputStoresNothing()
+        {
+            int before = Db.Open().Smurfs.Count();
+            string message1 = null, message2 = null;
+            Ui.Answer(form =>
+            {
+                Ui.Message(text => message1 = text);
+                form.Press("BTNSave");
+                form.Get<TextBox>("TBArticleNumber").Text = "C-201";
+                form.Get<TextBox>("TBValue").Text = "12.5";
+                Ui.Message(text => message2 = text);
+                form.Press("BTNSavePlus");
+                Assert.Equal(before, Db.Open().Smurfs.Count());
+
+                form.Get<TextBox>("TBValue").Text = "12";
+                UploadAndArchive(form, "side");
+                form.Press("BTNSavePlus");
+                Assert.Equal("", form.Get<TextBox>("TBArticleNumber").Text);
+                form.Get<TextBox>("TBArticleNumber").Text = "C-202";
+                form.Press("BTNSavePlus");
+                form.Press("BTNCancel");
+            });
+            Ui.Menu("createNewSmurfToolStripMenuItem");
+
+            Assert.Equal(Strings.ArticleNumberSpace, message1);
+            Assert.Equal(Strings.NotInteger, message2);
+            Assert.Equal(before + 2, Db.Open().Smurfs.Count());
+            Assert.Single(Db.Find("C-201").ImageList);
+            Assert.Empty(Db.Find("C-202").ImageList);
+            Assert.Equal(0, Db.Find("C-202").Value);
+        }
+
+        [Fact]
+        public void SeekAndEditChangesFieldsAndImages()
+        {
+            Images.Store(new Smurf() { ArticleNumber = "E-300", Name = "Brainy Smurf", Condition = 2 }, "front", "back");
+            Ui.Answer(select =>
+            {
+                select.Get<TextBox>("TBSeek").Text = "rainy sm";
+                Assert.Equal(1, select.Get<DataGridView>("DGViewCollection").Rows.Count);
+                Ui.Answer(edit =>
+                {
+                    Assert.Equal("Brainy Smurf", edit.Get<TextBox>("TBSmurfName").Text);
+                    edit.Get<TextBox>("TBSmurfName").Text = "Brainy Smurf II";
+                    Ui.Answer(box => box.ClickText("Yes"));
+                    edit.Press("BTNPB1");
+                    UploadAndArchive(edit, "new");
+                    edit.Press("BTNSave");
+                });
+                select.Raise("DGViewCollection_CellContentClick", new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal("Brainy Smurf II", select.Get<DataGridView>("DGViewCollection").Rows[0].Cells["Name"].Value);
+                select.Close();
+            });
+            Ui.Menu("seekAndEditASmurfToolStripMenuItem");
+
+            Smurf smurf = Db.Find("E-300");
+            Assert.Equal("Brainy Smurf II", smurf.Name);
+            Assert.Equal(2, smurf.Condition);
+            Assert.Equal(new[] { "back", "new" }, smurf.ImageList.Select(i => i.ImageDescription).OrderBy(d => d));
+            Assert.Equal(2, smurf.ImageThumbs.Count);
+        }
+
+        [Fact]
+        public void DeleteRemovesTheItemWithItsImagesAndThumbnails()
+        {
+            Smurf stored = Images.Store(new Smurf() { ArticleNumber = "D-400", Name = "Lazy Smurf" }, "front");
+            Ui.Answer(edit =>
+            {
+                Ui.Answer(box => box.ClickText("Yes"));
+                edit.Press("BTNDelete");
+            });
+            Ui.Run(() => new Edit1Smurf(stored.SmurfId).ShowDialog());
+
+            using (var db = Db.Open())
+            {
+                Assert.Null(db.Smurfs.Find(stored.SmurfId));
+                Assert.Empty(db.SmurfImages.Where(i => i.SmurfId == stored.SmurfId));
+                Assert.Empty(db.ImageThumbs.Where(i => i.SmurfId == stored.SmurfId));
+            }
+        }
+
+        [Fact]
+        public void ViewMyCollectionShowsNamesOfConditionCategoryAndManufacturer()
+        {
+            var category = new Category() { CategoryName = "View category" };
+            var manufacturer = new Manufacturer() { ManufacturerName = "View maker" };
+            using (var db = Db.Open())
+            {
+                db.Add(category);
+                db.Add(manufacturer);
+                db.SaveChanges();
+            }
+            Images.Store(new Smurf() { ArticleNumber = "V-500", Name = "Jokey", Condition = 1, Value = 7, Fake = true, CategoryId = category.CategoryId, ManufacturerId = manufacturer.ManufacturerId });
+            Ui.Answer(view =>
+            {
+                var rows = view.Get<DataGridView>("DGViewCollection").Rows.Cast<DataGridViewRow>();
+                DataGridViewRow row = rows.Single(r => (string)r.Cells["ArticleNumber"].Value == "V-500");
+                Assert.Equal(Constants.Condition1, row.Cells["Condition"].Value);
+                Assert.Equal("View category", row.Cells["Category"].Value);
+                Assert.Equal("View maker", row.Cells["Manufacturer"].Value);
+                Assert.Equal(7, row.Cells["Value"].Value);
+                Assert.Equal(true, row.Cells["Fake"].Value);
+                Assert.Equal(Strings.RecordsFound + Db.Open().Smurfs.Count(), view.Get<Label>("LBLRecordsFound").Text);
+                view.Close();
+            });
+            Ui.Menu("viewMyCollectionToolStripMenuItem");
+        }
+    }
+}
