@@ -79,19 +79,19 @@ namespace TheSmurfCollector
                     }
                     double top = y;
                     WriteLine(boldFont, smurf.ArticleNumber + "  " + smurf.Name);
-                    WriteLine(font, Strings.HeaderMarkings + ": " + smurf.Markings + "   " + Strings.HeaderYear + ": " + smurf.Year
-                                    + "   " + Strings.HeaderCondition + ": " + condition.ConditionText(smurf.Condition));
+                    WriteLine(font, Strings.HeaderMarkings + ": " + smurf.Markings + "   " + Strings.HeaderYear + ": " + smurf.Year + "   "
+                                    + Strings.HeaderCondition + ": " + condition.ConditionText(smurf.Condition) + "   " + Strings.HeaderValue + ": " + smurf.Value);
                     WriteLine(font, Strings.HeaderCategory + ": " + db.CategoryName(smurf.CategoryId) + "   " + Strings.HeaderManufacturer + ": "
-                                    + db.ManufacturerName(smurf.ManufacturerId) + "   " + Strings.HeaderValue + ": " + smurf.Value);
+                                    + db.ManufacturerName(smurf.ManufacturerId));
                     WriteLine(font, Strings.HeaderDoublet + ": " + YesNo(smurf.Doublet) + "   " + Strings.HeaderForSale + ": " + YesNo(smurf.ForSale)
                                     + "   " + Strings.HeaderAccessory + ": " + YesNo(smurf.Accessory) + "   " + Strings.HeaderNewWanted + ": "
                                     + YesNo(smurf.NewWanted) + "   " + Strings.HeaderFake + ": " + YesNo(smurf.Fake));
-                    double x = 340;
+                    double x = 400;
                     foreach (ImageThumbs thumb in thumbs)
                     {
                         XImage image = XImage.FromStream(() => new MemoryStream(thumb.ImageFile));
-                        gfx.DrawImage(image, x, top, 30, 40);
-                        x += 34;
+                        gfx.DrawImage(image, x, top, 24, 32);
+                        x += 26;
                     }
                     y = top + blockHeight;
                 }
