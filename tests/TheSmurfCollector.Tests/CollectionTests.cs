@@ -5,6 +5,7 @@ using Xunit;
 
 namespace TheSmurfCollector.Tests
 {
+    [Collection("UI")]
     public class CollectionTests
     {
         private static void UploadAndArchive(Form form, string description)

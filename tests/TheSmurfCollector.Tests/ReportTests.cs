@@ -8,6 +8,7 @@ using Xunit;
 
 namespace TheSmurfCollector.Tests
 {
+    [Collection("UI")]
     public class ReportTests
     {
         private static readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

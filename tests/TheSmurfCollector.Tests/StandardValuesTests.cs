@@ -5,6 +5,7 @@ using Xunit;
 
 namespace TheSmurfCollector.Tests
 {
+    [Collection("UI")]
     public class StandardValuesTests
     {
         private static List<string> Names(Form form)

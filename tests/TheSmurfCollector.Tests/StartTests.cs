@@ -4,6 +4,7 @@ using Xunit;
 
 namespace TheSmurfCollector.Tests
 {
+    [Collection("UI")]
     public class StartTests
     {
         [Fact]

@@ -6,10 +6,20 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace TheSmurfCollector.Tests
 {
+    /// <summary>
+    /// The tests share the UI thread and the database, one after the other; the thread ends with them.
+    /// </summary>
+    [CollectionDefinition("UI")]
+    public class UiCollection : ICollectionFixture<UiCollection>, IDisposable
+    {
+        public void Dispose()
+        {
+            Ui.Stop();
+        }
+    }
+
     /// <summary>
     /// Runs the program's forms on one UI thread and answers the modal dialogs they open, in order,
     /// with the handlers the tests queue.
@@ -20,6 +30,7 @@ namespace TheSmurfCollector.Tests
         private static readonly HashSet<Form> answered = new HashSet<Form>();
         private static readonly List<Exception> errors = new List<Exception>();
         private static Control invoker;
+        private static Thread thread;
 
         /// <summary>
         /// Starts the UI thread on first use (not in a static constructor: the thread reads the
@@ -33,7 +44,7 @@ namespace TheSmurfCollector.Tests
             }
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Db).TypeHandle);
             var ready = new ManualResetEvent(false);
-            var thread = new Thread(() =>
+            thread = new Thread(() =>
             {
                 invoker = new Control();
                 invoker.CreateControl();
@@ -47,6 +58,19 @@ namespace TheSmurfCollector.Tests
             thread.IsBackground = true;
             thread.Start();
             ready.WaitOne();
+        }
+
+        public static void Stop()
+        {
+            if (invoker != null)
+            {
+                invoker.Invoke(new Action(() => Application.ExitThread()));
+                thread.Join();
+                invoker = null;
+                // The images the forms left behind are finalized now, not while the domain unloads.
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
         }
 
         /// <summary>
