@@ -33,6 +33,7 @@ namespace TheSmurfCollector
             this.DGViewCollection.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DGViewCollection.Name = "DGViewCollection";
             this.DGViewCollection.ReadOnly = true;
+            this.DGViewCollection.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.DGViewCollection_DataBindingComplete);
             this.TTCategory.SetToolTip(this.DGViewCollection, resources.GetString("DGViewCollection.ToolTip"));
             this.DGViewCollection.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGViewCollection_CellContentClick);
             // 

@@ -58,6 +58,13 @@ namespace TheSmurfCollector
             return Collection;
         }
 
+        private void DGViewCollection_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            // The grid makes its columns anew when it is bound again or shown, so their settings follow
+            // every binding.
+            SetColumns();
+        }
+
         private void SetColumns()
         {
             //Sets up headers for shhown collection

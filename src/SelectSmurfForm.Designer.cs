@@ -42,6 +42,7 @@ namespace TheSmurfCollector
             this.DGViewCollection.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DGViewCollection.Name = "DGViewCollection";
             this.DGViewCollection.ReadOnly = true;
+            this.DGViewCollection.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.DGViewCollection_DataBindingComplete);
             this.DGViewCollection.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGViewCollection_CellContentClick);
             // 
             // LBLRecordsFound

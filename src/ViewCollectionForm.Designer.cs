@@ -26,9 +26,11 @@ namespace TheSmurfCollector
             resources.ApplyResources(this.DGViewCollection, "DGViewCollection");
             this.DGViewCollection.AllowUserToAddRows = false;
             this.DGViewCollection.AllowUserToDeleteRows = false;
+            this.DGViewCollection.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.DGViewCollection.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DGViewCollection.Name = "DGViewCollection";
             this.DGViewCollection.ReadOnly = true;
+            this.DGViewCollection.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.DGViewCollection_DataBindingComplete);
             // 
             // LBLRecordsFound
             // 

@@ -42,6 +42,13 @@ namespace TheSmurfCollector
             }
         }
 
+        private void DGViewCollection_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            // The grid makes its columns anew when it is bound again or shown, so their settings follow
+            // every binding.
+            SetColumns();
+        }
+
         private void SetColumns()
         {
             DGViewCollection.Columns["ArticleNumber"].HeaderText = Strings.HeaderArticleNumber;
