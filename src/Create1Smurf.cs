@@ -172,20 +172,18 @@ namespace TheSmurfCollector
 
             Condition = condition.FillCombo();
 
+            // Binding a list selects its first entry.
             CBCategory.DataSource = categoriesOrdered;
             CBCategory.DisplayMember = "CategoryName";
             CBCategory.ValueMember = "CategoryId";
-            CBCategory.SelectedItem = 0;
 
             CBManufacturer.DataSource = manufacturerOrdered;
             CBManufacturer.DisplayMember = "ManufacturerName";
             CBManufacturer.ValueMember = "ManufacturerId";
-            CBManufacturer.SelectedItem = 0;
 
             CBCondition.DataSource = Condition;
             CBCondition.DisplayMember = "Condition";
             CBCondition.ValueMember = "ConditionId";
-            CBCondition.SelectedItem = 0;
         }
         private void BTNUploadImage_Click(object sender, EventArgs e)
         {
@@ -430,9 +428,7 @@ namespace TheSmurfCollector
                 CBFake.Checked = false;
                 TBCommentary.Text = "";
                 TBArticleNumber.Text = "";
-                CBCondition.SelectedItem = 0;
-                CBCategory.SelectedItem = 0;
-                CBManufacturer.SelectedItem = 0;
+                // Condition, category and manufacturer keep their choice for the next item.
 
                 // The list is emptied from the last index down, so each RemoveAt uses an index
                 // that is still valid.

@@ -19,6 +19,7 @@ namespace TheSmurfCollector.Tests
         [Fact]
         public void CreateNewSmurfStoresTheItemWithItsImagesAndThumbnails()
         {
+            Images.Store(new Smurf() { ArticleNumber = "C-099" });
             Ui.Answer(form =>
             {
                 form.Get<TextBox>("TBArticleNumber").Text = "C-100";
@@ -37,6 +38,12 @@ namespace TheSmurfCollector.Tests
             Assert.Equal(1978, smurf.Year);
             Assert.Equal(25, smurf.Value);
             Assert.True(smurf.ForSale);
+            using (var db = Db.Open())
+            {
+                Assert.Equal(db.Categories.ToList().OrderBy(c => c.CategoryName).First().CategoryId, smurf.CategoryId);
+                Assert.Equal(db.Manufacturers.ToList().OrderBy(m => m.ManufacturerName).First().ManufacturerId, smurf.ManufacturerId);
+            }
+            Assert.Equal(1, smurf.Condition);
             Assert.Equal(new[] { "back", "front" }, smurf.ImageList.Select(i => i.ImageDescription).OrderBy(d => d));
             Assert.Equal(2, smurf.ImageThumbs.Count);
             using (var thumb = new Bitmap(new System.IO.MemoryStream(smurf.ImageThumbs[0].ImageFile)))
