@@ -26,7 +26,6 @@ namespace TheSmurfCollector
             resources.ApplyResources(this.DGViewCollection, "DGViewCollection");
             this.DGViewCollection.AllowUserToAddRows = false;
             this.DGViewCollection.AllowUserToDeleteRows = false;
-            this.DGViewCollection.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.DGViewCollection.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DGViewCollection.Name = "DGViewCollection";
             this.DGViewCollection.ReadOnly = true;

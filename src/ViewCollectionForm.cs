@@ -64,6 +64,7 @@ namespace TheSmurfCollector
             DGViewCollection.Columns["Accessory"].HeaderText = Strings.HeaderAccessory;
             DGViewCollection.Columns["NewWanted"].HeaderText = Strings.HeaderNewWanted;
             DGViewCollection.Columns["Fake"].HeaderText = Strings.HeaderFake;
+            DGViewCollection.AutoResizeColumns();
         }
     }
 }
