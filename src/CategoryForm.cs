@@ -29,6 +29,7 @@ namespace TheSmurfCollector
         private void FillCollection()
         {
             // Rows with CategoryId 0 are never listed or counted.
+            // Read untracked, so a name changed in ChangeCategoryForm shows after the reload.
             collection = (from m in _db.Categories.AsNoTracking()
                           where m.CategoryId != 0
                           select m).ToList();

@@ -39,6 +39,7 @@ namespace TheSmurfCollector
         private void FillCollection()
         {
             // Rows with ManufacturerId 0 are never listed or counted.
+            // Read untracked, so a name changed in ChangeManufacturerForm shows after the reload.
             collection = (from m in _db.Manufacturers.AsNoTracking()
                           where m.ManufacturerId != 0
                           select m).ToList();
