@@ -124,7 +124,13 @@ namespace TheSmurfCollector.Tests
                 Ui.Answer(box => box.ClickText("Yes"));
                 edit.Press("BTNDelete");
             });
-            Ui.Run(() => new Edit1Smurf(stored.SmurfId).ShowDialog());
+            Ui.Run(() =>
+            {
+                using (var edit = new Edit1Smurf(stored.SmurfId))
+                {
+                    edit.ShowDialog();
+                }
+            });
 
             using (var db = Db.Open())
             {

@@ -64,12 +64,16 @@ namespace TheSmurfCollector.Tests
         {
             if (invoker != null)
             {
-                invoker.Invoke(new Action(() => Application.ExitThread()));
+                // What the forms left undisposed is finalized while the display is still open, not
+                // while the domain unloads.
+                invoker.Invoke(new Action(() =>
+                {
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    Application.ExitThread();
+                }));
                 thread.Join();
                 invoker = null;
-                // The images the forms left behind are finalized now, not while the domain unloads.
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
             }
         }
 
