@@ -261,13 +261,18 @@ namespace TheSmurfCollector
                 LocalThumbImages.RemoveAt(0);
                 ThumbDeleteImages.Add(thumbdel);
 
-                // The pictures move left one slot to match the shifted lists. The last slot is
-                // emptied and its Tag cleared so PlaceInArchieve can reuse it.
+                // The pictures and their Tags move left one slot to match the shifted lists. The
+                // last slot is emptied and its Tag cleared so PlaceInArchieve can reuse it.
                 PB1.Image = PB2.Image;
+                PB1.Tag = PB2.Tag;
                 PB2.Image = PB3.Image;
+                PB2.Tag = PB3.Tag;
                 PB3.Image = PB4.Image;
+                PB3.Tag = PB4.Tag;
                 PB4.Image = PB5.Image;
+                PB4.Tag = PB5.Tag;
                 PB5.Image = PB6.Image;
+                PB5.Tag = PB6.Tag;
                 PB6.Image = TheSmurfCollector.Properties.Resources.NoImage;
                 PB6.Tag = null;
                 SetTrashcans();
@@ -289,9 +294,13 @@ namespace TheSmurfCollector
                 ThumbDeleteImages.Add(thumbdel);
 
                 PB2.Image = PB3.Image;
+                PB2.Tag = PB3.Tag;
                 PB3.Image = PB4.Image;
+                PB3.Tag = PB4.Tag;
                 PB4.Image = PB5.Image;
+                PB4.Tag = PB5.Tag;
                 PB5.Image = PB6.Image;
+                PB5.Tag = PB6.Tag;
                 PB6.Image = TheSmurfCollector.Properties.Resources.NoImage;
                 PB6.Tag = null;
                 SetTrashcans();
@@ -310,8 +319,11 @@ namespace TheSmurfCollector
                 ThumbDeleteImages.Add(thumbdel);
 
                 PB3.Image = PB4.Image;
+                PB3.Tag = PB4.Tag;
                 PB4.Image = PB5.Image;
+                PB4.Tag = PB5.Tag;
                 PB5.Image = PB6.Image;
+                PB5.Tag = PB6.Tag;
                 PB6.Image = TheSmurfCollector.Properties.Resources.NoImage;
                 PB6.Tag = null;
                 SetTrashcans();
@@ -330,7 +342,9 @@ namespace TheSmurfCollector
                 ThumbDeleteImages.Add(thumbdel);
 
                 PB4.Image = PB5.Image;
+                PB4.Tag = PB5.Tag;
                 PB5.Image = PB6.Image;
+                PB5.Tag = PB6.Tag;
                 PB6.Image = TheSmurfCollector.Properties.Resources.NoImage;
                 PB6.Tag = null;
                 SetTrashcans();
@@ -349,6 +363,7 @@ namespace TheSmurfCollector
                 ThumbDeleteImages.Add(thumbdel);
 
                 PB5.Image = PB6.Image;
+                PB5.Tag = PB6.Tag;
                 PB6.Image = TheSmurfCollector.Properties.Resources.NoImage;
                 PB6.Tag = null;
                 SetTrashcans();

@@ -100,6 +100,8 @@ namespace TheSmurfCollector.Tests
                     Ui.Answer(box => box.ClickText("Yes"));
                     edit.Press("BTNPB1");
                     UploadAndArchive(edit, "new");
+                    Assert.Equal("Yes", edit.Get<PictureBox>("PB2").Tag);
+                    Assert.Null(edit.Get<PictureBox>("PB3").Tag);
                     edit.Press("BTNSave");
                 });
                 select.Raise("DGViewCollection_CellContentClick", new DataGridViewCellEventArgs(0, 0));
