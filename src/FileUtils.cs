@@ -9,10 +9,12 @@ namespace TheSmurfCollector
 {
     /// <summary>
     /// The contents of an export file: the categories and manufacturers, and the items that refer
-    /// to them by id, with or without their images.
+    /// to them by id, with or without their images; an export of the entire database also holds
+    /// the five condition names.
     /// </summary>
     public class SmurfExport
     {
+        public List<string> Conditions { get; set; }
         public List<Category> Categories { get; set; }
         public List<Manufacturer> Manufacturers { get; set; }
         public List<Smurf> Smurfs { get; set; }
@@ -36,17 +38,17 @@ namespace TheSmurfCollector
 
         public void ExportNoImages(ref ToolStripStatusLabel statusLabel, ref StatusStrip statusStrip)
         {
-            Export(false, statusLabel, statusStrip);
+            Export(false, false, statusLabel, statusStrip);
         }
 
         public void ExportWithImages()
         {
-            Export(true, null, null);
+            Export(true, false, null, null);
         }
 
         public void ExportEverything()
         {
-            Export(true, null, null);
+            Export(true, true, null, null);
         }
 
         public void ImportWithNoImages()
@@ -60,7 +62,8 @@ namespace TheSmurfCollector
         }
 
         /// <summary>
-        /// Replaces categories, manufacturers and items with those of the file.
+        /// Replaces categories, manufacturers and items with those of the file, and the condition
+        /// names when the file holds them.
         /// </summary>
         public void ImportEverything(ref ToolStripStatusLabel statusLabel, ref StatusStrip statusStrip)
         {
@@ -81,6 +84,10 @@ namespace TheSmurfCollector
                     }
                     db.SaveChanges();
                     AddSmurfs(db, data, true, statusLabel, statusStrip);
+                    if (data.Conditions != null)
+                    {
+                        SetConditions(db, data.Conditions);
+                    }
                 }
             }
         }
@@ -114,7 +121,7 @@ namespace TheSmurfCollector
         /// Writes every item, with or without its images, and all categories and manufacturers to
         /// the file the user chooses. Thumbnails are made again on import.
         /// </summary>
-        private void Export(bool withImages, ToolStripStatusLabel statusLabel, StatusStrip statusStrip)
+        private void Export(bool withImages, bool withConditions, ToolStripStatusLabel statusLabel, StatusStrip statusStrip)
         {
             string fileName = AskFileName(new SaveFileDialog(), ExportFilter);
             if (fileName != "")
@@ -123,6 +130,7 @@ namespace TheSmurfCollector
                 {
                     SmurfExport data = new SmurfExport()
                     {
+                        Conditions = withConditions ? new List<string>() { Constants.Condition1, Constants.Condition2, Constants.Condition3, Constants.Condition4, Constants.Condition5 } : null,
                         Categories = db.Categories.ToList(),
                         Manufacturers = db.Manufacturers.ToList(),
                         Smurfs = db.Smurfs.OrderBy(s => s.SmurfId).ToList()
@@ -157,7 +165,7 @@ namespace TheSmurfCollector
                 {
                     AddSmurfs(db, data, withImages, null, null);
                 }
-                MessageBox.Show(Strings.ImportDone + data.Smurfs.Count, Strings.ExportFile, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Strings.ImportDone + data.Smurfs.Count, Strings.ImportFile, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -178,10 +186,36 @@ namespace TheSmurfCollector
                     image.SmurfImageId = 0;
                 }
                 smurf.ImageThumbs = Create1Smurf.GetThumbs(smurf.ImageList);
-                db.Smurfs.Add(smurf);
+                // Each item is saved through a context that has saved nothing before: only such a
+                // context inserts the rows in the order they were added, so the images and their
+                // thumbnails keep the order of the file and stay paired.
+                using (var itemDb = new SmurfDBContext())
+                {
+                    itemDb.Smurfs.Add(smurf);
+                    itemDb.SaveChanges();
+                }
+            }
+            ShowProgress(statusLabel, statusStrip, Strings.ImportDone + data.Smurfs.Count);
+        }
+
+        /// <summary>
+        /// Stores the five condition names in their Config rows and puts them in use, as Maintain
+        /// condition does.
+        /// </summary>
+        private static void SetConditions(SmurfDBContext db, List<string> conditions)
+        {
+            string[] keys = { Constants.CONDITION1, Constants.CONDITION2, Constants.CONDITION3, Constants.CONDITION4, Constants.CONDITION5 };
+            for (int i = 0; i < keys.Length; i++)
+            {
+                string key = keys[i];
+                db.Config.Single(c => c.ConfigKey == key).KeyValue = conditions[i];
             }
             db.SaveChanges();
-            ShowProgress(statusLabel, statusStrip, Strings.ImportDone + data.Smurfs.Count);
+            Constants.Condition1 = conditions[0];
+            Constants.Condition2 = conditions[1];
+            Constants.Condition3 = conditions[2];
+            Constants.Condition4 = conditions[3];
+            Constants.Condition5 = conditions[4];
         }
 
         private static int CategoryId(SmurfDBContext db, string name)

@@ -533,6 +533,12 @@ namespace TheSmurfCollector {
             }
         }
 
+        internal static string ImportFile {
+            get {
+                return ResourceManager.GetString("ImportFile", resourceCulture);
+            }
+        }
+
         internal static string Exporting {
             get {
                 return ResourceManager.GetString("Exporting", resourceCulture);

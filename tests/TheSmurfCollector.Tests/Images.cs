@@ -24,7 +24,7 @@ namespace TheSmurfCollector.Tests
         }
 
         /// <summary>
-        /// Stores an item with one image per description, its thumbnails made as the program makes them;
+        /// Stores an item with one image per description, each of another colour, its thumbnails made as the program makes them;
         /// without a category and manufacturer it gets new ones.
         /// </summary>
         public static Smurf Store(Smurf smurf, params string[] descriptions)
@@ -44,7 +44,7 @@ namespace TheSmurfCollector.Tests
             smurf.ImageList = new System.Collections.Generic.List<SmurfImage>();
             foreach (string description in descriptions)
             {
-                smurf.ImageList.Add(new SmurfImage() { ImageDescription = description, ImageFile = File.ReadAllBytes(Jpg(Color.Blue)) });
+                smurf.ImageList.Add(new SmurfImage() { ImageDescription = description, ImageFile = File.ReadAllBytes(Jpg(Color.FromArgb(0, 50 * smurf.ImageList.Count, 255))) });
             }
             smurf.ImageThumbs = Create1Smurf.GetThumbs(smurf.ImageList);
             using (var db = Db.Open())

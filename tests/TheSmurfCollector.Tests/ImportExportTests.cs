@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace TheSmurfCollector.Tests
@@ -14,7 +15,7 @@ namespace TheSmurfCollector.Tests
         }
 
         /// <summary>
-        /// What the catalogue holds, by names and image contents rather than ids.
+        /// What the catalogue holds, by names and image contents in the order stored rather than ids.
         /// </summary>
         private static string Catalogue()
         {
@@ -22,8 +23,8 @@ namespace TheSmurfCollector.Tests
             {
                 var smurfs = db.Smurfs.ToList().OrderBy(s => s.ArticleNumber).Select(s => string.Join("|", s.ArticleNumber, s.Name, s.Value, s.Condition, s.Fake,
                     db.CategoryName(s.CategoryId), db.ManufacturerName(s.ManufacturerId),
-                    string.Join(",", db.SmurfImages.Where(i => i.SmurfId == s.SmurfId).ToList().Select(i => i.ImageDescription + Convert.ToBase64String(i.ImageFile)).OrderBy(i => i)),
-                    db.ImageThumbs.Count(t => t.SmurfId == s.SmurfId)));
+                    string.Join(",", db.SmurfImages.Where(i => i.SmurfId == s.SmurfId).OrderBy(i => i.SmurfImageId).ToList().Select(i => i.ImageDescription + Convert.ToBase64String(i.ImageFile))),
+                    string.Join(",", db.ImageThumbs.Where(t => t.SmurfId == s.SmurfId).OrderBy(t => t.ImageThumbsId).ToList().Select(t => Convert.ToBase64String(t.ImageFile)))));
                 return string.Join("\n", db.Categories.Select(c => c.CategoryName).OrderBy(n => n))
                     + string.Join("\n", db.Manufacturers.Select(m => m.ManufacturerName).OrderBy(n => n))
                     + string.Join("\n", smurfs);
@@ -36,11 +37,24 @@ namespace TheSmurfCollector.Tests
             Ui.Menu("clearTheDBToolStripMenuItem");
         }
 
+        private static void SetCondition2(string name)
+        {
+            Ui.Answer(form =>
+            {
+                form.Get<TextBox>("TBCondition2").Text = name;
+                form.Press("BTNSave");
+            });
+            Ui.Menu("maintainConditionToolStripMenuItem");
+        }
+
         [Fact]
         public void ExportEverythingClearAndImportCompleteGiveTheCatalogueBack()
         {
-            Images.Store(new Smurf() { ArticleNumber = "X-1", Name = "Hefty", Value = 3, Condition = 4, Fake = true }, "front", "back");
+            SetCondition2("Exported name");
+            string config = string.Join("|", Db.Open().Config.Where(c => !c.ConfigKey.StartsWith("Condition")).OrderBy(c => c.Id).Select(c => c.KeyValue));
+            ClearTheDB();
             Images.Store(new Smurf() { ArticleNumber = "X-2", Name = "Handy" });
+            Images.Store(new Smurf() { ArticleNumber = "X-1", Name = "Hefty", Value = 3, Condition = 4, Fake = true }, "front", "back", "top");
             string before = Catalogue();
             string file = NewFile();
 
@@ -48,6 +62,7 @@ namespace TheSmurfCollector.Tests
             Ui.Message(text => Assert.Equal(Strings.FileWritten + file, text));
             Ui.Menu("entireDBToolStripMenuItem");
             ClearTheDB();
+            SetCondition2("Renamed after export");
             using (var db = Db.Open())
             {
                 Assert.Empty(db.Smurfs);
@@ -61,6 +76,18 @@ namespace TheSmurfCollector.Tests
             Ui.Menu("completeDBToolStripMenuItem");
 
             Assert.Equal(before, Catalogue());
+            Assert.Equal("Exported name", Constants.Condition2);
+            Ui.Answer(form =>
+            {
+                Assert.Equal("Exported name", form.Get<TextBox>("TBCondition2").Text);
+                form.Close();
+            });
+            Ui.Menu("maintainConditionToolStripMenuItem");
+            using (var db = Db.Open())
+            {
+                Assert.Equal("Exported name", db.Config.Single(c => c.ConfigKey == Constants.CONDITION2).KeyValue);
+                Assert.Equal(config, string.Join("|", db.Config.Where(c => !c.ConfigKey.StartsWith("Condition")).OrderBy(c => c.Id).Select(c => c.KeyValue)));
+            }
             using (var db = Db.Open())
             {
                 db.Add(new Category() { CategoryName = "After import" });
@@ -80,12 +107,16 @@ namespace TheSmurfCollector.Tests
             Ui.Menu("withoutImagesToolStripMenuItem");
             ClearTheDB();
 
-            string message = null;
+            string title = null;
             Ui.ChooseFile(file);
-            Ui.Message(text => message = text);
+            Ui.Answer(box =>
+            {
+                title = box.Text;
+                box.ClickText("OK");
+            });
             Ui.Menu("withoutImagesToolStripMenuItem1");
 
-            Assert.Equal(Strings.ImportDone + 1, message);
+            Assert.Equal(Strings.ImportFile, title);
             Smurf smurf = Db.Find("N-1");
             Assert.Equal("Greedy", smurf.Name);
             Assert.Empty(smurf.ImageList);
