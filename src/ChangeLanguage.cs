@@ -33,10 +33,10 @@ namespace TheSmurfCollector
                 }
             }
 
-            // The cached appSettings section is refreshed before the save, so values read through
-            // ConfigurationManager right after this call may not yet show the new value.
-            ConfigurationManager.RefreshSection("appSettings");
+            // The file is saved before the cached appSettings section is refreshed, so values read
+            // through ConfigurationManager right after this call show the new value.
             doc.Save(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            ConfigurationManager.RefreshSection("appSettings");
         }
     }
 }

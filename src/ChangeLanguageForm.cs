@@ -12,7 +12,10 @@ namespace TheSmurfCollector
         public ChangeLanguageForm()
         {
             InitializeComponent();
-            RBGerman.Checked = ConfigurationManager.AppSettings[Constants.LANGUAGE] == "de";
+            // Read from the config file itself, which ChangeLanguage writes: under Mono,
+            // ConfigurationManager.AppSettings keeps the values of the start even after RefreshSection.
+            var file = new ExeConfigurationFileMap() { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            RBGerman.Checked = ConfigurationManager.OpenMappedExeConfiguration(file, ConfigurationUserLevel.None).AppSettings.Settings[Constants.LANGUAGE]?.Value == "de";
             RBEnglish.Checked = !RBGerman.Checked;
         }
 

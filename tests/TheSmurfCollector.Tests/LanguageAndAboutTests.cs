@@ -29,10 +29,18 @@ namespace TheSmurfCollector.Tests
         }
 
         [Fact]
-        public void GermanChosenGivesGermanMenusAndMessagesAtTheNextStartAndEnglishComesBack()
+        public void GermanChosenIsShownAgainAndGivesGermanFormsAndMessagesAtTheNextStartAndEnglishComesBack()
         {
             Assert.Equal("de", ChooseLanguage("RBGerman"));
-            string menuText = null, message = null;
+            bool germanChecked = false;
+            Ui.Answer(form =>
+            {
+                germanChecked = form.Get<RadioButton>("RBGerman").Checked;
+                form.Close();
+            });
+            Ui.Menu("changeLanguageToolStripMenuItem");
+            Assert.True(germanChecked);
+            string menuText = null, label = null, message = null;
             Ui.Run(() =>
             {
                 // What Program.Main does at the next start.
@@ -43,6 +51,7 @@ namespace TheSmurfCollector.Tests
                 }
                 Ui.Answer(form =>
                 {
+                    label = form.Get<Label>("LBLBBNumber").Text;
                     Ui.Message(text => message = text);
                     form.Press("BTNSave");
                     form.Close();
@@ -54,6 +63,7 @@ namespace TheSmurfCollector.Tests
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             });
             Assert.Equal("Datei", menuText);
+            Assert.Equal("Artikelnummer", label);
             Assert.Equal("Die Artikelnummer darf nicht leer sein.", message);
 
             Assert.Equal("en", ChooseLanguage("RBEnglish"));
