@@ -580,8 +580,16 @@ namespace TheSmurfCollector
 
                 smurf.ImageList = SmurfLocalImages;
                 // GetThumbs calls SaveChanges itself. That call also writes the field values
-                // assigned above, before Update runs.
-                smurf.ImageThumbs = GetThumbs(smurf.ImageList, smurf.ImageThumbs);
+                // assigned above, before Update runs. Each new thumbnail is then saved on its own:
+                // once this context has saved added rows, one SaveChanges inserts several in no
+                // fixed order, and thumbnail i must follow image i.
+                var thumbs = GetThumbs(smurf.ImageList, smurf.ImageThumbs);
+                smurf.ImageThumbs = new List<ImageThumbs>();
+                foreach (var thumb in thumbs)
+                {
+                    smurf.ImageThumbs.Add(thumb);
+                    _db.SaveChanges();
+                }
 
                 _db.Smurfs.Update(smurf);
                 _db.SaveChanges();
