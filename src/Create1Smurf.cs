@@ -371,11 +371,14 @@ namespace TheSmurfCollector
                                 // and in the same order.
                                 NewSmurf.ImageThumbs = GetThumbs(NewSmurf.ImageList);
 
-                                _db.Smurfs.Add(NewSmurf);
-                                _db.SaveChanges();
-
-                                //Detach Smurf, every time after saving to database
-                                _db.Entry(NewSmurf).State = EntityState.Detached;
+                                // Saved through a context that has saved nothing before: only
+                                // such a context inserts the rows in the order they were added,
+                                // so the images and their thumbnails stay paired.
+                                using (var db = new SmurfDBContext())
+                                {
+                                    db.Smurfs.Add(NewSmurf);
+                                    db.SaveChanges();
+                                }
 
                                 return true;
                             }

@@ -10,10 +10,20 @@ namespace TheSmurfCollector.Tests
     {
         private static void UploadAndArchive(Form form, string description)
         {
-            Ui.ChooseFile(Images.Jpg(Color.Red));
+            Ui.ChooseFile(Images.Jpg(Color.FromArgb(255, 40 * description.Length % 256, 0, 0)));
             form.Press("BTNUploadImage");
             form.Get<TextBox>("TBImageDescription").Text = description;
             form.Press("BTNAddToArchieve");
+        }
+
+        /// <summary>
+        /// The item's images are stored in this order, and thumbnail i is made from image i.
+        /// </summary>
+        private static void AssertImagesInOrderWithTheirThumbnails(Smurf smurf, params string[] descriptions)
+        {
+            var images = smurf.ImageList.OrderBy(i => i.SmurfImageId).ToList();
+            Assert.Equal(descriptions, images.Select(i => i.ImageDescription));
+            Assert.Equal(Create1Smurf.GetThumbs(images).Select(t => t.ImageFile), smurf.ImageThumbs.OrderBy(t => t.ImageThumbsId).Select(t => t.ImageFile));
         }
 
         [Fact]
@@ -44,8 +54,7 @@ namespace TheSmurfCollector.Tests
                 Assert.Equal(db.Manufacturers.ToList().OrderBy(m => m.ManufacturerName).First().ManufacturerId, smurf.ManufacturerId);
             }
             Assert.Equal(1, smurf.Condition);
-            Assert.Equal(new[] { "back", "front" }, smurf.ImageList.Select(i => i.ImageDescription).OrderBy(d => d));
-            Assert.Equal(2, smurf.ImageThumbs.Count);
+            AssertImagesInOrderWithTheirThumbnails(smurf, "front", "back");
             using (var thumb = new Bitmap(new System.IO.MemoryStream(smurf.ImageThumbs[0].ImageFile)))
             {
                 Assert.Equal(new Size(120, 160), thumb.Size);
@@ -72,6 +81,8 @@ namespace TheSmurfCollector.Tests
                 form.Press("BTNSavePlus");
                 Assert.Equal("", form.Get<TextBox>("TBArticleNumber").Text);
                 form.Get<TextBox>("TBArticleNumber").Text = "C-202";
+                UploadAndArchive(form, "front");
+                UploadAndArchive(form, "back");
                 form.Press("BTNSavePlus");
                 form.Press("BTNCancel");
             });
@@ -81,7 +92,7 @@ namespace TheSmurfCollector.Tests
             Assert.Equal(Strings.NotInteger, message2);
             Assert.Equal(before + 2, Db.Open().Smurfs.Count());
             Assert.Single(Db.Find("C-201").ImageList);
-            Assert.Empty(Db.Find("C-202").ImageList);
+            AssertImagesInOrderWithTheirThumbnails(Db.Find("C-202"), "front", "back");
             Assert.Equal(0, Db.Find("C-202").Value);
         }
 
@@ -102,6 +113,7 @@ namespace TheSmurfCollector.Tests
                     UploadAndArchive(edit, "new");
                     Assert.Equal("Yes", edit.Get<PictureBox>("PB2").Tag);
                     Assert.Null(edit.Get<PictureBox>("PB3").Tag);
+                    UploadAndArchive(edit, "newer");
                     edit.Press("BTNSave");
                 });
                 select.Raise("DGViewCollection_CellContentClick", new DataGridViewCellEventArgs(0, 0));
@@ -113,8 +125,7 @@ namespace TheSmurfCollector.Tests
             Smurf smurf = Db.Find("E-300");
             Assert.Equal("Brainy Smurf II", smurf.Name);
             Assert.Equal(2, smurf.Condition);
-            Assert.Equal(new[] { "back", "new" }, smurf.ImageList.Select(i => i.ImageDescription).OrderBy(d => d));
-            Assert.Equal(2, smurf.ImageThumbs.Count);
+            AssertImagesInOrderWithTheirThumbnails(smurf, "back", "new", "newer");
         }
 
         [Fact]
