@@ -10,11 +10,11 @@ namespace TheSmurfCollector
     /// <summary>
     /// The contents of an export file: the categories and manufacturers, and the items that refer
     /// to them by id, with or without their images; an export of the entire database also holds
-    /// the five condition names.
+    /// the five condition names (an array, which stays null when the file has none).
     /// </summary>
     public class SmurfExport
     {
-        public List<string> Conditions { get; set; }
+        public string[] Conditions { get; set; }
         public List<Category> Categories { get; set; }
         public List<Manufacturer> Manufacturers { get; set; }
         public List<Smurf> Smurfs { get; set; }
@@ -130,7 +130,7 @@ namespace TheSmurfCollector
                 {
                     SmurfExport data = new SmurfExport()
                     {
-                        Conditions = withConditions ? new List<string>() { Constants.Condition1, Constants.Condition2, Constants.Condition3, Constants.Condition4, Constants.Condition5 } : null,
+                        Conditions = withConditions ? new[] { Constants.Condition1, Constants.Condition2, Constants.Condition3, Constants.Condition4, Constants.Condition5 } : null,
                         Categories = db.Categories.ToList(),
                         Manufacturers = db.Manufacturers.ToList(),
                         Smurfs = db.Smurfs.OrderBy(s => s.SmurfId).ToList()
@@ -202,7 +202,7 @@ namespace TheSmurfCollector
         /// Stores the five condition names in their Config rows and puts them in use, as Maintain
         /// condition does.
         /// </summary>
-        private static void SetConditions(SmurfDBContext db, List<string> conditions)
+        private static void SetConditions(SmurfDBContext db, string[] conditions)
         {
             string[] keys = { Constants.CONDITION1, Constants.CONDITION2, Constants.CONDITION3, Constants.CONDITION4, Constants.CONDITION5 };
             for (int i = 0; i < keys.Length; i++)

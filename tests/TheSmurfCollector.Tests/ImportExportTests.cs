@@ -128,7 +128,7 @@ namespace TheSmurfCollector.Tests
         }
 
         [Fact]
-        public void ImportWithImagesAddsToTheCatalogueAndReusesCategoriesByName()
+        public void ImportWithImagesReusesCategoriesByNameAndAFileWithoutConditionNamesKeepsThem()
         {
             Images.Store(new Smurf() { ArticleNumber = "W-1", Name = "Vanity" }, "mirror");
             string file = NewFile();
@@ -149,6 +149,13 @@ namespace TheSmurfCollector.Tests
                 Assert.All(copies, c => Assert.Equal("mirror", db.SmurfImages.Single(i => i.SmurfId == c.SmurfId).ImageDescription));
                 Assert.All(copies, c => Assert.Single(db.ImageThumbs.Where(i => i.SmurfId == c.SmurfId)));
             }
+
+            // Only an export of the entire DB holds condition names; without them the names stay.
+            string condition2 = Constants.Condition2;
+            Ui.ChooseFile(file);
+            Ui.Menu("completeDBToolStripMenuItem");
+            Assert.Single(Db.Open().Smurfs.Where(s => s.ArticleNumber == "W-1"));
+            Assert.Equal(condition2, Db.Open().Config.Single(c => c.ConfigKey == Constants.CONDITION2).KeyValue);
         }
 
         [Fact]
