@@ -371,14 +371,7 @@ namespace TheSmurfCollector
                                 // and in the same order.
                                 NewSmurf.ImageThumbs = GetThumbs(NewSmurf.ImageList);
 
-                                // Saved through a context that has saved nothing before: only
-                                // such a context inserts the rows in the order they were added,
-                                // so the images and their thumbnails stay paired.
-                                using (var db = new SmurfDBContext())
-                                {
-                                    db.Smurfs.Add(NewSmurf);
-                                    db.SaveChanges();
-                                }
+                                SmurfDBContext.AddSmurf(NewSmurf);
 
                                 return true;
                             }

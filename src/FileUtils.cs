@@ -186,14 +186,7 @@ namespace TheSmurfCollector
                     image.SmurfImageId = 0;
                 }
                 smurf.ImageThumbs = Create1Smurf.GetThumbs(smurf.ImageList);
-                // Each item is saved through a context that has saved nothing before: only such a
-                // context inserts the rows in the order they were added, so the images and their
-                // thumbnails keep the order of the file and stay paired.
-                using (var itemDb = new SmurfDBContext())
-                {
-                    itemDb.Smurfs.Add(smurf);
-                    itemDb.SaveChanges();
-                }
+                SmurfDBContext.AddSmurf(smurf);
             }
             ShowProgress(statusLabel, statusStrip, Strings.ImportDone + data.Smurfs.Count);
         }

@@ -31,6 +31,20 @@ namespace TheSmurfCollector
             return Manufacturers.Find(manufacturerId)?.ManufacturerName;
         }
 
+        /// <summary>
+        /// Stores a new item with its images and thumbnails through a context that has saved
+        /// nothing before: only such a context inserts the rows in the order they were added, so
+        /// image i and thumbnail i keep their order and stay paired.
+        /// </summary>
+        public static void AddSmurf(Smurf smurf)
+        {
+            using (var db = new SmurfDBContext())
+            {
+                db.Smurfs.Add(smurf);
+                db.SaveChanges();
+            }
+        }
+
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
             optionsBuilder.UseNpgsql(ConfigurationManager.ConnectionStrings["SmurfDB"].ConnectionString);
