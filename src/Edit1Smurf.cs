@@ -168,12 +168,12 @@ namespace TheSmurfCollector
             TBYear.Text = smurf.Year.ToString();
             TBCommentary.Text = smurf.Commentary;
             var man = _db.Manufacturers.Find(smurf.ManufacturerId);
-            // Find returns null for a ManufacturerId with no row, and the name lookup then throws.
-            // A maker with an empty name was filtered out of the list, so FindStringExact gives -1
-            // and nothing is selected.
-            CBManufacturer.SelectedIndex = CBManufacturer.FindStringExact(man.ManufacturerName);
+            // Find returns null for an id with no row (an item saved before any existed), and a
+            // maker with an empty name was filtered out of the list. In both cases FindStringExact
+            // gives -1 and nothing is selected.
+            CBManufacturer.SelectedIndex = CBManufacturer.FindStringExact(man?.ManufacturerName);
             var cat = _db.Categories.Find(smurf.CategoryId);
-            CBCategory.SelectedIndex = CBCategory.FindStringExact(cat.CategoryName);
+            CBCategory.SelectedIndex = CBCategory.FindStringExact(cat?.CategoryName);
             CBDoublet.Checked = smurf.Doublet;
             CBForSale.Checked = smurf.ForSale;
             CBFake.Checked = smurf.Fake;

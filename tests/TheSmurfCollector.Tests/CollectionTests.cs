@@ -129,6 +129,34 @@ namespace TheSmurfCollector.Tests
         }
 
         [Fact]
+        public void SeekAndEditOpensAnItemWithoutCategoryAndManufacturerAndSavesTheChosenOnes()
+        {
+            var category = new Category() { CategoryName = "Chosen category" };
+            using (var db = Db.Open())
+            {
+                db.AddRange(category, new Smurf() { ArticleNumber = "E-301", Name = "Lonely Smurf", Condition = 1 });
+                db.SaveChanges();
+            }
+            Ui.Answer(select =>
+            {
+                select.Get<TextBox>("TBSeek").Text = "E-301";
+                Ui.Answer(edit =>
+                {
+                    Assert.Equal(-1, edit.Get<ComboBox>("CBCategory").SelectedIndex);
+                    Assert.Equal(-1, edit.Get<ComboBox>("CBManufacturer").SelectedIndex);
+                    var categories = edit.Get<ComboBox>("CBCategory");
+                    categories.SelectedIndex = categories.FindStringExact("Chosen category");
+                    edit.Press("BTNSave");
+                });
+                select.Raise("DGViewCollection_CellContentClick", new DataGridViewCellEventArgs(0, 0));
+                select.Close();
+            });
+            Ui.Menu("seekAndEditASmurfToolStripMenuItem");
+
+            Assert.Equal(category.CategoryId, Db.Find("E-301").CategoryId);
+        }
+
+        [Fact]
         public void DeleteRemovesTheItemWithItsImagesAndThumbnails()
         {
             Smurf stored = Images.Store(new Smurf() { ArticleNumber = "D-400", Name = "Lazy Smurf" }, "front");
