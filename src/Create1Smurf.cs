@@ -283,12 +283,16 @@ namespace TheSmurfCollector
         }
         private void BTNAddToArchieve_Click(object sender, EventArgs e)
         {
-            // An image is archived only with a description. Otherwise focus goes back to the
-            // description box and nothing is added.
+            // An image is archived only with a description and after an upload. Otherwise nothing
+            // is added, and a missing description sends focus back to the description box.
             if(TBImageDescription.Text == "")
             {
                 MessageBox.Show(Strings.ImageDescriptionMissing, Strings.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 TBImageDescription.Focus();
+            }
+            else if (CurrentImageData == null)
+            {
+                MessageBox.Show(Strings.ImageMissing, Strings.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -300,6 +304,9 @@ namespace TheSmurfCollector
                 // the slot order PB1 to PB6.
                 SmurfLocalImages.Add(newSmurfImage);
                 PlaceInArchieve(CurrentImage);
+                // The upload is used once: the next image must be uploaded again.
+                CurrentImage = null;
+                CurrentImageData = null;
 
                 pictureBox1.Image = Properties.Resources.NoImage;
 
@@ -388,13 +395,13 @@ namespace TheSmurfCollector
             {
                 ImageThumbs imgThumb = new ImageThumbs();
 
-                Bitmap img1 = (Bitmap)new ImageConverter().ConvertFrom(img.ImageFile);
-
-                Image thumbs = img1.GetThumbnailImage(120, 160, null, IntPtr.Zero);
-
-                MemoryStream ms = new MemoryStream();
-                thumbs.Save(ms, System.Drawing.Imaging.ImageFormat.Gif);
-                imgThumb.ImageFile = ms.ToArray();
+                using (Bitmap img1 = (Bitmap)new ImageConverter().ConvertFrom(img.ImageFile))
+                using (Image thumbs = img1.GetThumbnailImage(120, 160, null, IntPtr.Zero))
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    thumbs.Save(ms, System.Drawing.Imaging.ImageFormat.Gif);
+                    imgThumb.ImageFile = ms.ToArray();
+                }
                 imageThumbs.Add(imgThumb);
             }
             return imageThumbs;

@@ -635,14 +635,16 @@ namespace TheSmurfCollector
 
                 var thumb = new ImageThumbs();
 
-                var image = (Bitmap)new ImageConverter().ConvertFrom(smurf.ImageFile);
                 // GetThumbnailImage stretches to exactly 120x160 whatever the source shape. For
                 // example, an 800x600 photo becomes a 120x160 GIF.
-                Image image2 = image.GetThumbnailImage(120, 160, null, IntPtr.Zero);
-                MemoryStream ms2 = new MemoryStream();
-                image2.Save(ms2, System.Drawing.Imaging.ImageFormat.Gif);
+                using (var image = (Bitmap)new ImageConverter().ConvertFrom(smurf.ImageFile))
+                using (Image image2 = image.GetThumbnailImage(120, 160, null, IntPtr.Zero))
+                using (MemoryStream ms2 = new MemoryStream())
+                {
+                    image2.Save(ms2, System.Drawing.Imaging.ImageFormat.Gif);
 
-                thumb.ImageFile = ms2.ToArray();
+                    thumb.ImageFile = ms2.ToArray();
+                }
                 retval.Add(thumb);
             }
 
@@ -685,8 +687,8 @@ namespace TheSmurfCollector
         }
         /// <summary>
         /// A description is required, though whitespace-only text passes the check. Uses the data
-        /// from the last upload. Builds the thumbnail the same way as GetThumbs, so the new entry
-        /// pairs by index with its image.
+        /// from the last upload, once; without one nothing is added. Builds the thumbnail the same
+        /// way as GetThumbs, so the new entry pairs by index with its image.
         /// </summary>
         private void BTNAddToArchieve_Click(object sender, EventArgs e)
         {
@@ -696,6 +698,11 @@ namespace TheSmurfCollector
             {
                 MessageBox.Show(Strings.ImageDescriptionMissing, Strings.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 TBImageDescription.Focus();
+                return;
+            }
+            if (CurrentImageData == null)
+            {
+                MessageBox.Show(Strings.ImageMissing, Strings.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -709,17 +716,22 @@ namespace TheSmurfCollector
 
             SmurfLocalImages.Add(image);
 
-            var image1 = (Bitmap)new ImageConverter().ConvertFrom(CurrentImageData);
-            Image image2 = image1.GetThumbnailImage(120, 160, null, IntPtr.Zero);
-            MemoryStream ms2 = new MemoryStream();
-            image2.Save(ms2, System.Drawing.Imaging.ImageFormat.Gif);
+            using (var image1 = (Bitmap)new ImageConverter().ConvertFrom(CurrentImageData))
+            using (Image image2 = image1.GetThumbnailImage(120, 160, null, IntPtr.Zero))
+            using (MemoryStream ms2 = new MemoryStream())
+            {
+                image2.Save(ms2, System.Drawing.Imaging.ImageFormat.Gif);
 
-            thumb.ImageFile = ms2.ToArray();
+                thumb.ImageFile = ms2.ToArray();
+            }
 
             LocalThumbImages.Add(thumb);
 
             // The slot is found by Tag, not by list position.
             PlaceInArchieve(CurrentImage);
+            // The upload is used once: the next image must be uploaded again.
+            CurrentImage = null;
+            CurrentImageData = null;
 
             pictureBox1.Image = TheSmurfCollector.Properties.Resources.NoImage;
             TBImageDescription.Text = "";

@@ -119,6 +119,12 @@ namespace TheSmurfCollector {
             }
         }
 
+        internal static string ImageMissing {
+            get {
+                return ResourceManager.GetString("ImageMissing", resourceCulture);
+            }
+        }
+
         internal static string InvalidFileName {
             get {
                 return ResourceManager.GetString("InvalidFileName", resourceCulture);

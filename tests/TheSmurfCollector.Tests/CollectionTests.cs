@@ -17,6 +17,18 @@ namespace TheSmurfCollector.Tests
         }
 
         /// <summary>
+        /// Presses Add to archive with a description but no new upload, and returns the message shown.
+        /// </summary>
+        private static string ArchiveWithoutUpload(Form form)
+        {
+            string message = null;
+            form.Get<TextBox>("TBImageDescription").Text = "no upload";
+            Ui.Message(text => message = text);
+            form.Press("BTNAddToArchieve");
+            return message;
+        }
+
+        /// <summary>
         /// The item's images are stored in this order, and thumbnail i is made from image i.
         /// </summary>
         private static void AssertImagesInOrderWithTheirThumbnails(Smurf smurf, params string[] descriptions)
@@ -65,9 +77,10 @@ namespace TheSmurfCollector.Tests
         public void SavePlusStoresAndClearsTheFormAndWrongInputStoresNothing()
         {
             int before = Db.Open().Smurfs.Count();
-            string message1 = null, message2 = null;
+            string message1 = null, message2 = null, message3 = null, message4 = null;
             Ui.Answer(form =>
             {
+                message3 = ArchiveWithoutUpload(form);
                 Ui.Message(text => message1 = text);
                 form.Press("BTNSave");
                 form.Get<TextBox>("TBArticleNumber").Text = "C-201";
@@ -78,6 +91,7 @@ namespace TheSmurfCollector.Tests
 
                 form.Get<TextBox>("TBValue").Text = "12";
                 UploadAndArchive(form, "side");
+                message4 = ArchiveWithoutUpload(form);
                 form.Press("BTNSavePlus");
                 Assert.Equal("", form.Get<TextBox>("TBArticleNumber").Text);
                 form.Get<TextBox>("TBArticleNumber").Text = "C-202";
@@ -90,6 +104,8 @@ namespace TheSmurfCollector.Tests
 
             Assert.Equal(Strings.ArticleNumberSpace, message1);
             Assert.Equal(Strings.NotInteger, message2);
+            Assert.Equal(Strings.ImageMissing, message3);
+            Assert.Equal(Strings.ImageMissing, message4);
             Assert.Equal(before + 2, Db.Open().Smurfs.Count());
             Assert.Single(Db.Find("C-201").ImageList);
             AssertImagesInOrderWithTheirThumbnails(Db.Find("C-202"), "front", "back");
@@ -106,6 +122,7 @@ namespace TheSmurfCollector.Tests
                 Assert.Equal(1, select.Get<DataGridView>("DGViewCollection").Rows.Count);
                 Ui.Answer(edit =>
                 {
+                    Assert.Equal(Strings.ImageMissing, ArchiveWithoutUpload(edit));
                     Assert.Equal("Brainy Smurf", edit.Get<TextBox>("TBSmurfName").Text);
                     edit.Get<TextBox>("TBSmurfName").Text = "Brainy Smurf II";
                     Ui.Answer(box => box.ClickText("Yes"));
@@ -114,6 +131,7 @@ namespace TheSmurfCollector.Tests
                     Assert.Equal("Yes", edit.Get<PictureBox>("PB2").Tag);
                     Assert.Null(edit.Get<PictureBox>("PB3").Tag);
                     UploadAndArchive(edit, "newer");
+                    Assert.Equal(Strings.ImageMissing, ArchiveWithoutUpload(edit));
                     edit.Press("BTNSave");
                 });
                 select.Raise("DGViewCollection_CellContentClick", new DataGridViewCellEventArgs(0, 0));
