@@ -107,6 +107,7 @@ namespace TheSmurfCollector
             // ShowDialog blocks until the edit form closes, so the reload below picks up its
             // changes.
             categoryFrm.ShowDialog();
+            categoryFrm.Dispose();
             collection.Clear();
             FillCollection();
         }

@@ -53,7 +53,8 @@ namespace TheSmurfCollector
         /// </summary>
         private void BTNSave_Click(object sender, EventArgs e)      
         {
-            SmurfDBContext _context = new SmurfDBContext();
+            // The context and its connection are released when this method ends, also on an error.
+            using SmurfDBContext _context = new SmurfDBContext();
             
             Constants.Condition1 = TBCondition1.Text;
             Constants.Condition2 = TBCondition2.Text;

@@ -104,6 +104,7 @@ namespace TheSmurfCollector
             Form manufacturerform = new ChangeManufacturerForm(collection[e.RowIndex].ManufacturerId);
             // ShowDialog blocks until the edit form closes, so the reload below shows its changes.
             manufacturerform.ShowDialog();
+            manufacturerform.Dispose();
             collection.Clear();
             FillCollection();
         }

@@ -61,7 +61,7 @@ namespace TheSmurfCollector
             TTForSaleReport.InitialDelay = 10;
             TTForSaleReport.ReshowDelay = 50;
 
-            mouseOverText = Strings.TTAccessory;
+            mouseOverText = Strings.TTPrintAccessory;
             TTAccessory.SetToolTip(this.CBAccessories, mouseOverText);
             TTAccessory.InitialDelay = 10;
             TTAccessory.ReshowDelay = 50;
