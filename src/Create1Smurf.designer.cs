@@ -38,7 +38,7 @@ namespace TheSmurfCollector
             this.LBLCommentary = new System.Windows.Forms.Label();
             this.LBLManufacturer = new System.Windows.Forms.Label();
             this.LBLCategory = new System.Windows.Forms.Label();
-            this.LBLBBNumber = new System.Windows.Forms.Label();
+            this.LBLArticle = new System.Windows.Forms.Label();
             this.LBLCondition = new System.Windows.Forms.Label();
             this.LBLImageDescription = new System.Windows.Forms.Label();
             this.LBLMarkings = new System.Windows.Forms.Label();
@@ -218,29 +218,29 @@ namespace TheSmurfCollector
             this.TTPB.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip17"));
             this.TTCommentary.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip18"));
             // 
-            // LBLBBNumber
+            // LBLArticle
             // 
-            resources.ApplyResources(this.LBLBBNumber, "LBLBBNumber");
-            this.LBLBBNumber.Name = "LBLBBNumber";
-            this.TTSavePlus.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip"));
-            this.TTManufacturer.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip1"));
-            this.TTAccessory.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip2"));
-            this.TTNewWanted.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip3"));
-            this.TTMarkings.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip4"));
-            this.TTUploadImage.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip5"));
-            this.TTImageDescription.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip6"));
-            this.TTDoublet.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip7"));
-            this.TTAddToArchieve.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip8"));
-            this.TTValue.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip9"));
-            this.TTForSale.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip10"));
-            this.TTCategory.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip11"));
-            this.TTFake.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip12"));
-            this.TTCondition.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip13"));
-            this.TTYear.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip14"));
-            this.TTArticleNumber.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip15"));
-            this.TTSmurfName.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip16"));
-            this.TTPB.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip17"));
-            this.TTCommentary.SetToolTip(this.LBLBBNumber, resources.GetString("LBLBBNumber.ToolTip18"));
+            resources.ApplyResources(this.LBLArticle, "LBLArticle");
+            this.LBLArticle.Name = "LBLArticle";
+            this.TTSavePlus.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip"));
+            this.TTManufacturer.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip1"));
+            this.TTAccessory.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip2"));
+            this.TTNewWanted.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip3"));
+            this.TTMarkings.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip4"));
+            this.TTUploadImage.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip5"));
+            this.TTImageDescription.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip6"));
+            this.TTDoublet.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip7"));
+            this.TTAddToArchieve.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip8"));
+            this.TTValue.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip9"));
+            this.TTForSale.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip10"));
+            this.TTCategory.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip11"));
+            this.TTFake.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip12"));
+            this.TTCondition.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip13"));
+            this.TTYear.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip14"));
+            this.TTArticleNumber.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip15"));
+            this.TTSmurfName.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip16"));
+            this.TTPB.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip17"));
+            this.TTCommentary.SetToolTip(this.LBLArticle, resources.GetString("LBLArticle.ToolTip18"));
             // 
             // LBLCondition
             // 
@@ -1048,7 +1048,7 @@ namespace TheSmurfCollector
             this.Controls.Add(this.PB2);
             this.Controls.Add(this.LBLCondition);
             this.Controls.Add(this.TBArticleNumber);
-            this.Controls.Add(this.LBLBBNumber);
+            this.Controls.Add(this.LBLArticle);
             this.Controls.Add(this.CBCategory);
             this.Controls.Add(this.CBManufacturer);
             this.Controls.Add(this.CBForSale);
@@ -1106,7 +1106,7 @@ namespace TheSmurfCollector
         private System.Windows.Forms.Label LBLManufacturer;
         private System.Windows.Forms.Label LBLCategory;
         private System.Windows.Forms.Label LBLCondition;
-        private System.Windows.Forms.Label LBLBBNumber;
+        private System.Windows.Forms.Label LBLArticle;
         private System.Windows.Forms.Label LBLImageDescription;
         private System.Windows.Forms.TextBox TBSmurfName;
         private System.Windows.Forms.TextBox TBArticleNumber;

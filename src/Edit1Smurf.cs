@@ -830,7 +830,7 @@ namespace TheSmurfCollector
             this.LBLYear = new System.Windows.Forms.Label();
             this.LBLCommentary = new System.Windows.Forms.Label();
             this.LBLManufacturer = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
+            this.LBLCategory = new System.Windows.Forms.Label();
             this.TBSmurfName = new System.Windows.Forms.TextBox();
             this.TBYear = new System.Windows.Forms.TextBox();
             this.TBCommentary = new System.Windows.Forms.TextBox();
@@ -993,29 +993,29 @@ namespace TheSmurfCollector
             this.TTPB.SetToolTip(this.LBLManufacturer, resources.GetString("LBLManufacturer.ToolTip17"));
             this.TTImageDescription.SetToolTip(this.LBLManufacturer, resources.GetString("LBLManufacturer.ToolTip18"));
             // 
-            // label6
+            // LBLCategory
             // 
-            resources.ApplyResources(this.label6, "label6");
-            this.label6.Name = "label6";
-            this.TTValue.SetToolTip(this.label6, resources.GetString("label6.ToolTip"));
-            this.TTUploadImage.SetToolTip(this.label6, resources.GetString("label6.ToolTip1"));
-            this.TTSmurfName.SetToolTip(this.label6, resources.GetString("label6.ToolTip2"));
-            this.TTNewWanted.SetToolTip(this.label6, resources.GetString("label6.ToolTip3"));
-            this.TTCommentary.SetToolTip(this.label6, resources.GetString("label6.ToolTip4"));
-            this.TTYear.SetToolTip(this.label6, resources.GetString("label6.ToolTip5"));
-            this.TTCondition.SetToolTip(this.label6, resources.GetString("label6.ToolTip6"));
-            this.TTAddToArchieve.SetToolTip(this.label6, resources.GetString("label6.ToolTip7"));
-            this.TTCategory.SetToolTip(this.label6, resources.GetString("label6.ToolTip8"));
-            this.TTDeleteThis.SetToolTip(this.label6, resources.GetString("label6.ToolTip9"));
-            this.TTArticleNumber.SetToolTip(this.label6, resources.GetString("label6.ToolTip10"));
-            this.TTAccessory.SetToolTip(this.label6, resources.GetString("label6.ToolTip11"));
-            this.TTFake.SetToolTip(this.label6, resources.GetString("label6.ToolTip12"));
-            this.TTDoublet.SetToolTip(this.label6, resources.GetString("label6.ToolTip13"));
-            this.TTForSale.SetToolTip(this.label6, resources.GetString("label6.ToolTip14"));
-            this.TTMarkings.SetToolTip(this.label6, resources.GetString("label6.ToolTip15"));
-            this.TTManufacturer.SetToolTip(this.label6, resources.GetString("label6.ToolTip16"));
-            this.TTPB.SetToolTip(this.label6, resources.GetString("label6.ToolTip17"));
-            this.TTImageDescription.SetToolTip(this.label6, resources.GetString("label6.ToolTip18"));
+            resources.ApplyResources(this.LBLCategory, "LBLCategory");
+            this.LBLCategory.Name = "LBLCategory";
+            this.TTValue.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip"));
+            this.TTUploadImage.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip1"));
+            this.TTSmurfName.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip2"));
+            this.TTNewWanted.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip3"));
+            this.TTCommentary.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip4"));
+            this.TTYear.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip5"));
+            this.TTCondition.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip6"));
+            this.TTAddToArchieve.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip7"));
+            this.TTCategory.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip8"));
+            this.TTDeleteThis.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip9"));
+            this.TTArticleNumber.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip10"));
+            this.TTAccessory.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip11"));
+            this.TTFake.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip12"));
+            this.TTDoublet.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip13"));
+            this.TTForSale.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip14"));
+            this.TTMarkings.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip15"));
+            this.TTManufacturer.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip16"));
+            this.TTPB.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip17"));
+            this.TTImageDescription.SetToolTip(this.LBLCategory, resources.GetString("LBLCategory.ToolTip18"));
             // 
             // TBSmurfName
             // 
@@ -2020,7 +2020,7 @@ namespace TheSmurfCollector
             this.Controls.Add(this.TBCommentary);
             this.Controls.Add(this.TBYear);
             this.Controls.Add(this.TBSmurfName);
-            this.Controls.Add(this.label6);
+            this.Controls.Add(this.LBLCategory);
             this.Controls.Add(this.LBLManufacturer);
             this.Controls.Add(this.LBLCommentary);
             this.Controls.Add(this.LBLYear);
@@ -2062,7 +2062,7 @@ namespace TheSmurfCollector
         private System.Windows.Forms.Label LBLYear;
         private System.Windows.Forms.Label LBLCommentary;
         private System.Windows.Forms.Label LBLManufacturer;
-        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label LBLCategory;
         private System.Windows.Forms.TextBox TBSmurfName;
         private System.Windows.Forms.TextBox TBYear;
         private System.Windows.Forms.TextBox TBCommentary;

@@ -51,7 +51,7 @@ namespace TheSmurfCollector.Tests
                 }
                 Ui.Answer(form =>
                 {
-                    label = form.Get<Label>("LBLBBNumber").Text;
+                    label = form.Get<Label>("LBLArticle").Text;
                     Ui.Message(text => message = text);
                     form.Press("BTNSave");
                     form.Close();
