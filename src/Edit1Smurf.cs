@@ -44,12 +44,12 @@ namespace TheSmurfCollector
         /// </summary>
         private static readonly SmurfDBContext _db = new SmurfDBContext();
 
-        public Edit1Smurf(int mkey)
+        public Edit1Smurf(int smurfId)
         {
             InitializeComponent();
-            // mkey must be an existing SmurfId. Find returns null for an unknown key, and the next
+            // smurfId must be an existing SmurfId. Find returns null for an unknown key, and the next
             // call reads smurf.SmurfId.
-            smurf = _db.Smurfs.Find(mkey);
+            smurf = _db.Smurfs.Find(smurfId);
             SaveimageListLocal();
             pictureBox1.Image = TheSmurfCollector.Properties.Resources.NoImage;
             // The lists must be bound before FillScreen, which selects entries within them by
@@ -201,18 +201,18 @@ namespace TheSmurfCollector
             PB5.Tag = null;
             PB6.Tag = null;
 
-            var ben = 0;
+            var imageNumber = 0;
             foreach (var smurf in result)
                 foreach (var si in smurf.ImageList)
                 {
                     // The counter advances before the null check. An image without data still
                     // takes its slot position, leaving that slot's Tag null and its picture
                     // unchanged. Images after the sixth are counted but not shown.
-                    ben++;
+                    imageNumber++;
                     if (si.ImageFile != null)
                     {
                         System.Drawing.Bitmap image = (System.Drawing.Bitmap)new ImageConverter().ConvertFrom(si.ImageFile);
-                        switch (ben)
+                        switch (imageNumber)
                         {
                             case 1:
                                 PB1.Image = image;
@@ -254,12 +254,12 @@ namespace TheSmurfCollector
             if (result)
             {
                 // Read the entries before RemoveAt, which shifts the later ones down.
-                var fr = SmurfLocalImages[0];
-                var thumbdel = LocalThumbImages[0];   
+                var deletedImage = SmurfLocalImages[0];
+                var deletedThumb = LocalThumbImages[0];   
                 SmurfLocalImages.RemoveAt(0);
-                SmurfDeleteImages.Add(fr);
+                SmurfDeleteImages.Add(deletedImage);
                 LocalThumbImages.RemoveAt(0);
-                ThumbDeleteImages.Add(thumbdel);
+                ThumbDeleteImages.Add(deletedThumb);
 
                 // The pictures and their Tags move left one slot to match the shifted lists. The
                 // last slot is emptied and its Tag cleared so PlaceInArchieve can reuse it.
@@ -286,12 +286,12 @@ namespace TheSmurfCollector
             var result = Prompt.ConfirmDelete(Strings.DeletionWarningHeader, Strings.DeletionImage);
             if (result)
             {
-                var fr = SmurfLocalImages[1];
-                var thumbdel = LocalThumbImages[1];
+                var deletedImage = SmurfLocalImages[1];
+                var deletedThumb = LocalThumbImages[1];
                 SmurfLocalImages.RemoveAt(1);
-                SmurfDeleteImages.Add(fr);
+                SmurfDeleteImages.Add(deletedImage);
                 LocalThumbImages.RemoveAt(1);
-                ThumbDeleteImages.Add(thumbdel);
+                ThumbDeleteImages.Add(deletedThumb);
 
                 PB2.Image = PB3.Image;
                 PB2.Tag = PB3.Tag;
@@ -311,12 +311,12 @@ namespace TheSmurfCollector
             var result = Prompt.ConfirmDelete(Strings.DeletionWarningHeader, Strings.DeletionImage);
             if (result)
             {
-                var fr = SmurfLocalImages[2];
-                var thumbdel = LocalThumbImages[2];
+                var deletedImage = SmurfLocalImages[2];
+                var deletedThumb = LocalThumbImages[2];
                 SmurfLocalImages.RemoveAt(2);
-                SmurfDeleteImages.Add(fr);
+                SmurfDeleteImages.Add(deletedImage);
                 LocalThumbImages.RemoveAt(2);
-                ThumbDeleteImages.Add(thumbdel);
+                ThumbDeleteImages.Add(deletedThumb);
 
                 PB3.Image = PB4.Image;
                 PB3.Tag = PB4.Tag;
@@ -334,12 +334,12 @@ namespace TheSmurfCollector
             var result = Prompt.ConfirmDelete(Strings.DeletionWarningHeader, Strings.DeletionImage);
             if (result)
             {
-                var fr = SmurfLocalImages[3];
-                var thumbdel = LocalThumbImages[3];
+                var deletedImage = SmurfLocalImages[3];
+                var deletedThumb = LocalThumbImages[3];
                 SmurfLocalImages.RemoveAt(3);
-                SmurfDeleteImages.Add(fr);
+                SmurfDeleteImages.Add(deletedImage);
                 LocalThumbImages.RemoveAt(3);
-                ThumbDeleteImages.Add(thumbdel);
+                ThumbDeleteImages.Add(deletedThumb);
 
                 PB4.Image = PB5.Image;
                 PB4.Tag = PB5.Tag;
@@ -355,12 +355,12 @@ namespace TheSmurfCollector
             var result = Prompt.ConfirmDelete(Strings.DeletionWarningHeader, Strings.DeletionImage);
             if (result)
             {
-                var fr = SmurfLocalImages[4];
-                var thumbdel = LocalThumbImages[4];
+                var deletedImage = SmurfLocalImages[4];
+                var deletedThumb = LocalThumbImages[4];
                 SmurfLocalImages.RemoveAt(4);
-                SmurfDeleteImages.Add(fr);
+                SmurfDeleteImages.Add(deletedImage);
                 LocalThumbImages.RemoveAt(4);
-                ThumbDeleteImages.Add(thumbdel);
+                ThumbDeleteImages.Add(deletedThumb);
 
                 PB5.Image = PB6.Image;
                 PB5.Tag = PB6.Tag;
@@ -374,12 +374,12 @@ namespace TheSmurfCollector
             var result = Prompt.ConfirmDelete(Strings.DeletionWarningHeader, Strings.DeletionImage);
             if (result)
             {
-                var fr = SmurfLocalImages[5];
-                var thumbdel = LocalThumbImages[5];
+                var deletedImage = SmurfLocalImages[5];
+                var deletedThumb = LocalThumbImages[5];
                 SmurfLocalImages.RemoveAt(5);
-                SmurfDeleteImages.Add(fr);
+                SmurfDeleteImages.Add(deletedImage);
                 LocalThumbImages.RemoveAt(5);
-                ThumbDeleteImages.Add(thumbdel);
+                ThumbDeleteImages.Add(deletedThumb);
 
                 PB6.Image = TheSmurfCollector.Properties.Resources.NoImage;
                 PB6.Tag = null;
@@ -630,14 +630,14 @@ namespace TheSmurfCollector
             _db.SaveChanges();
             }
 
-            foreach(var smurf in imageList)
+            foreach(var smurfImage in imageList)
             {
 
                 var thumb = new ImageThumbs();
 
                 // GetThumbnailImage stretches to exactly 120x160 whatever the source shape. For
                 // example, an 800x600 photo becomes a 120x160 GIF.
-                using (var image = (Bitmap)new ImageConverter().ConvertFrom(smurf.ImageFile))
+                using (var image = (Bitmap)new ImageConverter().ConvertFrom(smurfImage.ImageFile))
                 using (Image image2 = image.GetThumbnailImage(120, 160, null, IntPtr.Zero))
                 using (MemoryStream ms2 = new MemoryStream())
                 {
