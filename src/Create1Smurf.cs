@@ -415,9 +415,6 @@ namespace TheSmurfCollector
             bool Success = SaveSmurf();
             if (Success)
             {
-                Smurf newSmurf = new Smurf();
-                newSmurf.SmurfId = 0;
-                newSmurf.ImageList = null;
                 pictureBox1.Image = Properties.Resources.NoImage;
                 TBMarkings.Text = "";
                 TBYear.Text = "";

@@ -211,7 +211,7 @@ namespace TheSmurfCollector
                     imageNumber++;
                     if (si.ImageFile != null)
                     {
-                        System.Drawing.Bitmap image = (System.Drawing.Bitmap)new ImageConverter().ConvertFrom(si.ImageFile);
+                        Bitmap image = (Bitmap)new ImageConverter().ConvertFrom(si.ImageFile);
                         switch (imageNumber)
                         {
                             case 1:
@@ -546,14 +546,14 @@ namespace TheSmurfCollector
             // value is stored as a whole number.
             if (TBValue.Text.Contains(",") || TBValue.Text.Contains("."))
             {
-                _ = MessageBox.Show(Strings.NotInteger, Strings.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Strings.NotInteger, Strings.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
                 // Parse failures are ignored and store 0, so an empty or non-numeric year or value
                 // is saved as 0.
-                _ = int.TryParse(TBYear.Text, out var year);
-                _ = int.TryParse(TBValue.Text, out var value);
+                int.TryParse(TBYear.Text, out var year);
+                int.TryParse(TBValue.Text, out var value);
 
                 smurf.Year = year;
                 smurf.Value = value;
@@ -692,9 +692,7 @@ namespace TheSmurfCollector
         /// </summary>
         private void BTNAddToArchieve_Click(object sender, EventArgs e)
         {
-            var result = TBImageDescription.Text;
-
-            if (result == "")
+            if (TBImageDescription.Text == "")
             {
                 MessageBox.Show(Strings.ImageDescriptionMissing, Strings.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 TBImageDescription.Focus();

@@ -186,8 +186,7 @@ namespace TheSmurfCollector
                 }
                 // An item matching several checked flags is added once per flag, for example a
                 // fake that is also for sale. Distinct removes those repeats.
-                List<Smurf> SortedCollectionList = CollectionSortedForSelection.Distinct().ToList();
-                collection = SortedCollectionList;
+                collection = CollectionSortedForSelection.Distinct().ToList();
             }
 
         }
