@@ -54,7 +54,7 @@ namespace TheSmurfCollector
         private void BTNSave_Click(object sender, EventArgs e)      
         {
             // The context and its connection are released when this method ends, also on an error.
-            using SmurfDBContext _context = new SmurfDBContext();
+            using SmurfDBContext context = new SmurfDBContext();
             
             Constants.Condition1 = TBCondition1.Text;
             Constants.Condition2 = TBCondition2.Text;
@@ -64,32 +64,31 @@ namespace TheSmurfCollector
 
             //Update Database
 
-            ConfigValues currentRecord = _context.Config.Where(c => c.ConfigKey == "Condition1").FirstOrDefault();
-            // Rows are found by their ConfigKey text, so these key strings must match the stored
-            // keys exactly.
+            ConfigValues currentRecord = context.Config.Where(c => c.ConfigKey == Constants.CONDITION1).FirstOrDefault();
+            // Rows are found by their ConfigKey, the same Constants keys that first start stored.
             currentRecord.KeyValue = Constants.Condition1;
-            _context.Update(currentRecord);
-            _context.SaveChanges();
+            context.Update(currentRecord);
+            context.SaveChanges();
 
-            currentRecord = _context.Config.Where(c => c.ConfigKey == "Condition2").FirstOrDefault();
+            currentRecord = context.Config.Where(c => c.ConfigKey == Constants.CONDITION2).FirstOrDefault();
             currentRecord.KeyValue = Constants.Condition2;
-            _context.Update(currentRecord);
-            _context.SaveChanges();
+            context.Update(currentRecord);
+            context.SaveChanges();
 
-            currentRecord = _context.Config.Where(c => c.ConfigKey == "Condition3").FirstOrDefault();
+            currentRecord = context.Config.Where(c => c.ConfigKey == Constants.CONDITION3).FirstOrDefault();
             currentRecord.KeyValue = Constants.Condition3;
-            _context.Update(currentRecord);
-            _context.SaveChanges();
+            context.Update(currentRecord);
+            context.SaveChanges();
 
-            currentRecord = _context.Config.Where(c => c.ConfigKey == "Condition4").FirstOrDefault();
+            currentRecord = context.Config.Where(c => c.ConfigKey == Constants.CONDITION4).FirstOrDefault();
             currentRecord.KeyValue = Constants.Condition4;
-            _context.Update(currentRecord);
-            _context.SaveChanges();
+            context.Update(currentRecord);
+            context.SaveChanges();
 
-            currentRecord = _context.Config.Where(c => c.ConfigKey == "Condition5").FirstOrDefault();
+            currentRecord = context.Config.Where(c => c.ConfigKey == Constants.CONDITION5).FirstOrDefault();
             currentRecord.KeyValue = Constants.Condition5;
-            _context.Update(currentRecord);
-            _context.SaveChanges();
+            context.Update(currentRecord);
+            context.SaveChanges();
             // The form closes only after all five saves have completed.
             Close();
         }
